@@ -380,6 +380,141 @@ namespace Telvovio.Ehpn.Interface
 
     }
 
+    [GeneratedCode("xsd", "4.8.3928.0")]
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType = true, Namespace = "http://www.govtalk.gov.uk/CM/envelope")]
+    [XmlRoot(Namespace = "http://www.govtalk.gov.uk/CM/envelope", IsNullable = false)]
+    public class GovTalkMessage
+    {
+
+        private string envelopeVersionField;
+
+        private HeaderType headerField;
+
+        private GovTalkDetailsType govTalkDetailsField;
+
+        private BodyType bodyField;
+
+        public string EnvelopeVersion
+        {
+            get { return this.envelopeVersionField; }
+            set { this.envelopeVersionField = value; }
+        }
+
+        public HeaderType Header
+        {
+            get { return this.headerField; }
+            set { this.headerField = value; }
+        }
+
+        public GovTalkDetailsType GovTalkDetails
+        {
+            get { return this.govTalkDetailsField; }
+            set { this.govTalkDetailsField = value; }
+        }
+
+        public BodyType Body
+        {
+            get { return this.bodyField; }
+            set { this.bodyField = value; }
+        }
+    }
+
+    [GeneratedCode("xsd", "4.8.3928.0")]
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://www.govtalk.gov.uk/CM/envelope")]
+    public class HeaderType
+    {
+
+        private MessageDetailsType messageDetailsField;
+
+        private SenderDetailsType senderDetailsField;
+
+        public MessageDetailsType MessageDetails
+        {
+            get { return this.messageDetailsField; }
+            set { this.messageDetailsField = value; }
+        }
+
+        public SenderDetailsType SenderDetails
+        {
+            get { return this.senderDetailsField; }
+            set { this.senderDetailsField = value; }
+        }
+    }
+
+    [GeneratedCode("xsd", "4.8.3928.0")]
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://www.govtalk.gov.uk/CM/envelope")]
+    public class MessageDetailsType
+    {
+
+        private string classField;
+
+        private string qualifierField;
+
+        public string Class
+        {
+            get { return this.classField; }
+            set { this.classField = value; }
+        }
+
+        public string Qualifier
+        {
+            get { return this.qualifierField; }
+            set { this.qualifierField = value; }
+        }
+    }
+
+    [GeneratedCode("xsd", "4.8.3928.0")]
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://www.govtalk.gov.uk/CM/envelope")]
+    public class MessageType
+    {
+
+        private string eTypeField;
+
+        private string versionField;
+
+        private MessageTypeHeader headerField;
+
+        private MessageTypeBody bodyField;
+
+        [XmlAttribute]
+        public string eType
+        {
+            get { return this.eTypeField; }
+            set { this.eTypeField = value; }
+        }
+
+        [XmlAttribute]
+        public string version
+        {
+            get { return this.versionField; }
+            set { this.versionField = value; }
+        }
+
+        public MessageTypeHeader Header
+        {
+            get { return this.headerField; }
+            set { this.headerField = value; }
+        }
+
+        public MessageTypeBody Body
+        {
+            get { return this.bodyField; }
+            set { this.bodyField = value; }
+        }
+    }
+
     /// <summary>
     /// Statický utilita pro XMLka
     /// </summary>

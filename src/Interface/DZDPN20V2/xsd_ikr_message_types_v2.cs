@@ -570,4 +570,409 @@ namespace Telvovio.Ehpn.Interface.DZDPN20V2
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:cssz:schemas:IkrMessageTypes:v2")]
+    public abstract class NotifikaceAbstractV2Type {
+        
+        private string idNotifikaceField;
+        
+        /// <remarks/>
+        public string IdNotifikace {
+            get {
+                return this.idNotifikaceField;
+            }
+            set {
+                this.idNotifikaceField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:cssz:schemas:IkrMessageTypes:v2")]
+    [System.Xml.Serialization.XmlRootAttribute("VznikDpnInfo", Namespace="urn:cz:isvs:cssz:schemas:IkrMessageTypes:v2", IsNullable=false)]
+    public class VznikDpnInfoV2Type : NotifikaceAbstractV2Type {
+        
+        private string cisloRozhodnutiField;
+        
+        private ZamestnanecInfoSRcType zamestnanecField;
+        
+        private ZamestnaniInfoType zamestnaniField;
+        
+        private System.DateTime datumNeschopenOdField;
+        
+        private AdresaDpnV2Type[] adresaMistaPobytuField;
+        
+        private OsetrujiciLekarType lekarVystavilField;
+        
+        private UpresneniNeschopnostiInfoType upresneniNeschopnostiField;
+        
+        private VychazkyType[] vychazkyField;
+        
+        /// <remarks/>
+        public string CisloRozhodnuti {
+            get {
+                return this.cisloRozhodnutiField;
+            }
+            set {
+                this.cisloRozhodnutiField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ZamestnanecInfoSRcType Zamestnanec {
+            get {
+                return this.zamestnanecField;
+            }
+            set {
+                this.zamestnanecField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ZamestnaniInfoType Zamestnani {
+            get {
+                return this.zamestnaniField;
+            }
+            set {
+                this.zamestnaniField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime DatumNeschopenOd {
+            get {
+                return this.datumNeschopenOdField;
+            }
+            set {
+                this.datumNeschopenOdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("AdresaMistaPobytu")]
+        public AdresaDpnV2Type[] AdresaMistaPobytu {
+            get {
+                return this.adresaMistaPobytuField;
+            }
+            set {
+                this.adresaMistaPobytuField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public OsetrujiciLekarType LekarVystavil {
+            get {
+                return this.lekarVystavilField;
+            }
+            set {
+                this.lekarVystavilField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public UpresneniNeschopnostiInfoType UpresneniNeschopnosti {
+            get {
+                return this.upresneniNeschopnostiField;
+            }
+            set {
+                this.upresneniNeschopnostiField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Vychazky")]
+        public VychazkyType[] Vychazky {
+            get {
+                return this.vychazkyField;
+            }
+            set {
+                this.vychazkyField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:cssz:schemas:IkrMessageTypes:v2")]
+    [System.Xml.Serialization.XmlRootAttribute("TrvaniDpnInfo", Namespace="urn:cz:isvs:cssz:schemas:IkrMessageTypes:v2", IsNullable=false)]
+    public class TrvaniDpnInfoV2Type : NotifikaceAbstractV2Type {
+        
+        private string cisloRozhodnutiField;
+        
+        private ZamestnanecInfoSRcType zamestnanecField;
+        
+        private ZamestnaniInfoType zamestnaniField;
+        
+        private System.DateTime datumNeschopenOdField;
+        
+        private System.DateTime datumVystaveniKeDniField;
+        
+        private OsetrujiciLekarType lekarPotvrdilField;
+        
+        /// <remarks/>
+        public string CisloRozhodnuti {
+            get {
+                return this.cisloRozhodnutiField;
+            }
+            set {
+                this.cisloRozhodnutiField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ZamestnanecInfoSRcType Zamestnanec {
+            get {
+                return this.zamestnanecField;
+            }
+            set {
+                this.zamestnanecField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ZamestnaniInfoType Zamestnani {
+            get {
+                return this.zamestnaniField;
+            }
+            set {
+                this.zamestnaniField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime DatumNeschopenOd {
+            get {
+                return this.datumNeschopenOdField;
+            }
+            set {
+                this.datumNeschopenOdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime DatumVystaveniKeDni {
+            get {
+                return this.datumVystaveniKeDniField;
+            }
+            set {
+                this.datumVystaveniKeDniField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public OsetrujiciLekarType LekarPotvrdil {
+            get {
+                return this.lekarPotvrdilField;
+            }
+            set {
+                this.lekarPotvrdilField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:cssz:schemas:IkrMessageTypes:v2")]
+    [System.Xml.Serialization.XmlRootAttribute("UkonceniDpnInfo", Namespace="urn:cz:isvs:cssz:schemas:IkrMessageTypes:v2", IsNullable=false)]
+    public class UkonceniDpnInfoV2Type : NotifikaceAbstractV2Type {
+        
+        private ZamestnanecInfoSRcType zamestnanecField;
+        
+        private ZamestnaniInfoType zamestnaniField;
+        
+        /// <remarks/>
+        public ZamestnanecInfoSRcType Zamestnanec {
+            get {
+                return this.zamestnanecField;
+            }
+            set {
+                this.zamestnanecField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ZamestnaniInfoType Zamestnani {
+            get {
+                return this.zamestnaniField;
+            }
+            set {
+                this.zamestnaniField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:cssz:schemas:IkrMessageTypes:v2")]
+    [System.Xml.Serialization.XmlRootAttribute("ZmenaDpnInfo", Namespace="urn:cz:isvs:cssz:schemas:IkrMessageTypes:v2", IsNullable=false)]
+    public class ZmenaDpnInfoV2Type : NotifikaceAbstractV2Type {
+        
+        private ZamestnanecInfoSRcType zamestnanecField;
+        
+        private ZamestnaniInfoType zamestnaniField;
+        
+        /// <remarks/>
+        public ZamestnanecInfoSRcType Zamestnanec {
+            get {
+                return this.zamestnanecField;
+            }
+            set {
+                this.zamestnanecField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ZamestnaniInfoType Zamestnani {
+            get {
+                return this.zamestnaniField;
+            }
+            set {
+                this.zamestnaniField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:cssz:schemas:IkrMessageTypes:v2")]
+    [System.Xml.Serialization.XmlRootAttribute("StornoDpnInfo", Namespace="urn:cz:isvs:cssz:schemas:IkrMessageTypes:v2", IsNullable=false)]
+    public class StornoDpnInfoV2Type : NotifikaceAbstractV2Type {
+        
+        private ZamestnanecInfoSRcType zamestnanecField;
+        
+        private ZamestnaniInfoType zamestnaniField;
+        
+        /// <remarks/>
+        public ZamestnanecInfoSRcType Zamestnanec {
+            get {
+                return this.zamestnanecField;
+            }
+            set {
+                this.zamestnanecField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ZamestnaniInfoType Zamestnani {
+            get {
+                return this.zamestnaniField;
+            }
+            set {
+                this.zamestnaniField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:cssz:schemas:IkrMessageTypes:v1")]
+    public class ZamestnanecInfoSRcType : ZamestnanecInfoBezRcType {
+        
+        private string rodneCisloField;
+        
+        /// <remarks/>
+        public string RodneCislo {
+            get {
+                return this.rodneCisloField;
+            }
+            set {
+                this.rodneCisloField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:cssz:schemas:IkrMessageTypes:v1")]
+    public class ZamestnaniInfoType {
+        
+        private string nazevZamestnavateleField;
+        
+        private string variabilniSymbolField;
+        
+        private string nazevDruhuCinnostiField;
+        
+        /// <remarks/>
+        public string NazevZamestnavatele {
+            get {
+                return this.nazevZamestnavateleField;
+            }
+            set {
+                this.nazevZamestnavateleField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string VariabilniSymbol {
+            get {
+                return this.variabilniSymbolField;
+            }
+            set {
+                this.variabilniSymbolField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string NazevDruhuCinnosti {
+            get {
+                return this.nazevDruhuCinnostiField;
+            }
+            set {
+                this.nazevDruhuCinnostiField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:cssz:schemas:IkrMessageTypes:v1")]
+    public enum PriznakType {
+        
+        /// <remarks/>
+        A,
+        
+        /// <remarks/>
+        N,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:cssz:schemas:IkrMessageTypes:v1")]
+    public enum KodDruhuNemociType {
+        
+        /// <remarks/>
+        URZ,
+    }
 }

@@ -1,4 +1,5 @@
 using Telvovio.Ehpn.SoWsdl.IkreDpnInfoOPrevzetiPodaniSO;
+using Telvovio.Ehpn.SoWsdl.IkreDpnVratPodaniSO;
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,5 +1,6 @@
 using Telvovio.Ehpn.Interface;
 using Telvovio.Ehpn.SoWsdl.IkreDpnInfoOUkonceniDpnSO;
+using Telvovio.Ehpn.SoWsdl.IkreDpnVratPodaniSO;
 using System;
 using System.Collections.Generic;
 

@@ -1,6 +1,5 @@
 namespace Telvovio.Ehpn.Interface.VREP
 {
-    using Telvovio.Ehpn.Interface.Util;
     using Telvovio.Ehpn.Interface.XsdZP;
     using Telvovio.General;
 

@@ -107,4 +107,26 @@ namespace Telvovio.Ehpn.Interface.XsdZP
 			}
 		}
 	}
+
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://tempuri.org/portal_kl")]
+	public enum DataTyp
+	{
+
+		/// <remarks/>
+		Podani,
+	}
+
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+	[System.SerializableAttribute()]
+	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://tempuri.org/portal_kl")]
+	public enum DataUcel
+	{
+
+		/// <remarks/>
+		Odeslani,
+	}
 }

@@ -1,5 +1,6 @@
 namespace Telvovio.Ehpn.SoWsdl.IkreDpnVratIcpeSO {
     using System.Xml.Serialization;
+    using Telvovio.Ehpn.SoWsdl.IkreDpnVratPodaniSO;
 
 
     [System.SerializableAttribute()]

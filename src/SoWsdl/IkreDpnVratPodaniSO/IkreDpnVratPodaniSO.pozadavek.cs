@@ -73,4 +73,20 @@ namespace Telvovio.Ehpn.SoWsdl.IkreDpnVratPodaniSO {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:cssz:schemas:IkreDpnVratPodaniSO:v1")]
+    public partial class IkreDpnVratPodaniSOType : IkreDpnPozadavekAbstractType {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:cssz:schemas:IkreDpnVratPodaniSO:v1")]
+    public partial class IkrDpnVratPodaniSOVstupDataType : IkrPozadavekDataAbstractType {
+    }
 }
