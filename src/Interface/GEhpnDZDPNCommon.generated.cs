@@ -572,7 +572,7 @@ namespace Telvovio.Ehpn.Interface
             if (vodpn != null)
             {
                 typseg = GRpnctsnEnum.VznikDPNOznam;
-                return vzdpn;
+                return vodpn;
             }
             if (vzdpn != null)
             {

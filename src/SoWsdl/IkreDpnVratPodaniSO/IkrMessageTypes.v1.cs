@@ -503,6 +503,8 @@ namespace Telvovio.Ehpn.SoWsdl.IkreDpnVratPodaniSO {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:cssz:schemas:IkrMessageTypes:v1")]
     public enum KanalIdType {
+        
+        B2B,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
