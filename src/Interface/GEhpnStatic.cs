@@ -33,6 +33,7 @@ namespace Telvovio.Ehpn.Interface
 		{
 			MemoryStream CpyMemStream = new MemoryStream();
 			response.GetResponseStream().CopyTo(CpyMemStream);
+			response.Close(); // jinak odpověď drží spojení a další požadavky na server čekají
 			return CpyMemStream.ToArray();
 		}
 
