@@ -269,10 +269,11 @@ namespace Telvovio.Ehpn.Interface
 			{
 				// With the resolver set to null, no external DTD or entity is fetched.
 				xtr.XmlResolver = null;
-				xtr.MoveToContent();
-				// This reads the encoding declared in the XML. The caller uses it to reread the
-				// file with the correct encoding.
-				encd= xtr.Encoding;
+				xtr.Read();
+				// This reads the encoding declared in the XML (without a declaration, utf-8). The
+				// caller uses it to reread the file with the correct encoding. The reader's own
+				// Encoding is utf-16 for any string, so the declaration itself is read.
+				encd= (xtr.NodeType == XmlNodeType.XmlDeclaration && xtr.GetAttribute("encoding") != null) ? Encoding.GetEncoding(xtr.GetAttribute("encoding")) : Encoding.UTF8;
 			}
 			return encd;
 		}
