@@ -1,7 +1,7 @@
-// Stand-in for the ADIS portal. An upload is a PKCS#7 signed filing: one whose signature
-// verifies and that holds XML is accepted and answered with that XML (plain or as the PKCS#7 it
-// came in, by path); anything else is answered with a Chyby list. The status request answers
-// with the last accepted filing.
+// Stand-in for the ADIS portal. An upload is a PKCS#7 signed filing, sent as
+// application/pkcs7-signature (else 415): one whose signature verifies and that holds XML is
+// accepted and answered with that XML (plain or as the PKCS#7 it came in, by path); anything else
+// is answered with a Chyby list. The status request answers with the last accepted filing.
 using System;
 using System.Net;
 using System.Security.Cryptography.Pkcs;
@@ -15,12 +15,17 @@ namespace StandInServer
         byte[] m_posledniP7s;
         string m_posledniXml;
 
-        public void Obsluz(string cesta, byte[] telo, HttpListenerResponse odpoved)
+        public void Obsluz(string cesta, string contentType, byte[] telo, HttpListenerResponse odpoved)
         {
             switch (cesta)
             {
                 case "/adis/podani/xml":
                 case "/adis/podani/p7s":
+                    if ((contentType ?? "").Split(';')[0].Trim() != "application/pkcs7-signature")
+                    {
+                        Program.Posli(odpoved, 415, "text/plain", "An upload is sent as application/pkcs7-signature.");
+                        break;
+                    }
                     string chyba = Prijmi(telo);
                     if (chyba != null)
                         Chyby(odpoved, chyba);

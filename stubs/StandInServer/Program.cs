@@ -58,7 +58,7 @@ namespace StandInServer
             if (cesta == "/mpsv")
                 Mpsv.Obsluz(ctx.Request, telo, ctx.Response);
             else if (cesta.StartsWith("/adis/"))
-                adis.Obsluz(cesta, telo, ctx.Response);
+                adis.Obsluz(cesta, ctx.Request.ContentType, telo, ctx.Response);
             else if (cesta == "/cssz/b2b")
                 CsszB2B.Obsluz(ctx.Request, telo, ctx.Response);
             else

@@ -109,10 +109,8 @@ namespace Telvovio.Ehpn.Interface.AdisPortal
         public static XmlDocument SendAdisP7SFile2Website2(string url2send, byte[] p7bdata)
         {
             var handler = GetHttpClient(null, url2send);
-            // The header is added to DefaultRequestHeaders of the client the factory returns, so
-            // it is sent with every request made through that client.
-            handler.DefaultRequestHeaders.Add("ContentType", "application/pkcs7-signature");
             var p7content = new ByteArrayContent(p7bdata);
+            p7content.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue("application/pkcs7-signature");
             // The async call is blocked on synchronously, so a caller on a synchronization context
             // can deadlock.
             var response = handler.PostAsync(url2send, p7content).GetAwaiter().GetResult();
