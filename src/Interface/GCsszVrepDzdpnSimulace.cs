@@ -57,7 +57,7 @@ namespace Telvovio.Ehpn.Interface
             {
                 VznikDpnInfoV2Type oVznikDpnInfo = new VznikDpnInfoV2Type()
                 {
-                    IdNotifikace = new System.Guid().ToString(),
+                    IdNotifikace = System.Guid.NewGuid().ToString(),
                     CisloRozhodnuti = cisloRozhodnuti,
                     DatumNeschopenOd = todayDT.AddDays(-10),
                     Zamestnanec = new ZamestnanecInfoSRcType() { Jmeno = "Petr", Prijmeni = "Vzorový", DatumNarozeni = new DateTime(1980, 4, 27), RodneCislo = "8004271111" },
@@ -71,7 +71,7 @@ namespace Telvovio.Ehpn.Interface
             {
                 TrvaniDpnInfoV2Type oTrvaniDpnInfo = new TrvaniDpnInfoV2Type()
                 {
-                    IdNotifikace = new System.Guid().ToString(),
+                    IdNotifikace = System.Guid.NewGuid().ToString(),
                     CisloRozhodnuti = cisloRozhodnuti,
                     DatumNeschopenOd = todayDT.AddDays(-10),
                     Zamestnanec = new ZamestnanecInfoSRcType() { Jmeno = "Petr", Prijmeni = "Vzorový", DatumNarozeni = new DateTime(1980, 4, 27), RodneCislo = "8004271111" },

@@ -189,9 +189,8 @@ namespace Telvovio.Ehpn.Interface
 				{
 					int iloc = strg.IndexOf("GEhpnException");
 					int iloc2 = strg.IndexOf("Chyba:");
-					// Keeps the text after "Chyba:" (6 characters). A line that has GEhpnException
-					// but no "Chyba:" gets iloc2 = -1 and keeps the line from index 5.
-					ret += strg.Substring(iloc2 + 6, strg.Length - iloc2 - 6) + "\n";
+					// Keeps the text after "Chyba:" (6 characters); a line without "Chyba:" is kept whole.
+					ret += (iloc2 < 0 ? strg : strg.Substring(iloc2 + 6, strg.Length - iloc2 - 6)) + "\n";
 				}
 			}
 			return ret;

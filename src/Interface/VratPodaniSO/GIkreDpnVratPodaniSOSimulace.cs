@@ -176,7 +176,7 @@ namespace Telvovio.Ehpn.Interface.VratPodaniSO
                                              Soubor = new PrilohaZadostiTypeSoubor
                                              {
                                                  mimeTyp = "Application/PDF",
-                                                 nazevSouboru = "lekzprava.docx",
+                                                 nazevSouboru = "lekzprava.pdf",
                                                  Value = System.IO.File.ReadAllBytes("c:\\temp\\TESTb2bpriloha.pdf")
                                              }}
                }
