@@ -78,7 +78,7 @@ namespace Telvovio.Ehpn.Interface
 		#endregion // HTTP METODY 
 
 
-		#region _xmlNS as StringBuilder
+		#region SOAP METODY
 		
 
 		public static StringContent dejB2BEHPNReqSoapContent(string Metoda, string soapReqXmlVstup, out string completSoapReq)
@@ -107,7 +107,6 @@ namespace Telvovio.Ehpn.Interface
 			XmlNode faultNode = xdoc.SelectSingleNode("/soapenv:Envelope/soapenv:Body/soapenv:Fault", nsManager);
 			if (faultNode != null)
 			{
-				var faultCode = faultNode.SelectSingleNode("faultcode");
 				// A Fault is reported as a WebException that carries faultstring. If the Fault has
 				// no unqualified faultstring child, this line throws NullReferenceException
 				// instead.
@@ -135,7 +134,7 @@ namespace Telvovio.Ehpn.Interface
 			}
 		}
 
-		#endregion // _xmlNS as StringBuilder
+		#endregion // SOAP METODY
 
 
 
@@ -153,7 +152,6 @@ namespace Telvovio.Ehpn.Interface
 		public static X509Certificate2 getCertDlgSelectionMY()
 		{
 			DateTime dtNow  = DateTime.Now;
-			string subject = string.Empty;
 
 			X509Store store = new X509Store("My", StoreLocation.CurrentUser);
 			store.Open(OpenFlags.ReadOnly);
@@ -187,10 +185,9 @@ namespace Telvovio.Ehpn.Interface
 			{
 				if (strg.Contains("GEhpnException"))
 				{
-					int iloc = strg.IndexOf("GEhpnException");
-					int iloc2 = strg.IndexOf("Chyba:");
+					int iloc = strg.IndexOf("Chyba:");
 					// Keeps the text after "Chyba:" (6 characters); a line without "Chyba:" is kept whole.
-					ret += (iloc2 < 0 ? strg : strg.Substring(iloc2 + 6, strg.Length - iloc2 - 6)) + "\n";
+					ret += (iloc < 0 ? strg : strg.Substring(iloc + 6, strg.Length - iloc - 6)) + "\n";
 				}
 			}
 			return ret;
@@ -231,9 +228,6 @@ namespace Telvovio.Ehpn.Interface
 				}
 			}
 		
-			if (cert == null)
-				return null;
-
 			return cert;
 		}
 
@@ -311,9 +305,7 @@ namespace Telvovio.Ehpn.Interface
 			Encoding encto = Encoding.UTF8;
 			byte[] inp = encfrom.GetBytes(srcxml);
 			byte[] ret = Encoding.Convert(encfrom, encto, inp);
-			string strret = Encoding.UTF8.GetString(ret);
-
-			return strret;
+			return Encoding.UTF8.GetString(ret);
 		}
 
 		public static string getStringFromBase64( string b64data)
