@@ -50,18 +50,12 @@ namespace Telvovio.Ehpn.Interface {
 		/// <returns></returns>
 		public static string _getRootXMLName(Type _typ)
 		{
-			string sTyp;
-			sTyp = _typ.Name;
-			int p;
+			string sTyp = _typ.Name;
 			// The root name is the type name cut before the first "Type". For example
 			// "PodaniDpnSOType" gives "PodaniDpnSO". Without "Type", IndexOf returns -1, and
 			// Substring(0, -1) throws.
-			p = sTyp.IndexOf("Type");
-
-			int ilenChar = sTyp.Length;
-			int iPolohaChar = ilenChar - p;
-			// ilenChar - iPolohaChar equals p, so this is simply Substring(0, p).
-			return sTyp.Substring(0, ilenChar - iPolohaChar);
+			int p = sTyp.IndexOf("Type");
+			return sTyp.Substring(0, p);
 		}
 
 		/// <summary>
@@ -71,15 +65,10 @@ namespace Telvovio.Ehpn.Interface {
 		/// <returns></returns>
 		public static string _getRootDZNPXMLName(Type _typ)
 		{
-			string sTyp;
-			sTyp = _typ.Name;
-			int p;
+			string sTyp = _typ.Name;
 			// Same cut as above, but before "NahledType". For example "XNahledType" gives "X".
-			p = sTyp.IndexOf("NahledType");
-
-			int ilenChar = sTyp.Length;
-			int iPolohaChar = ilenChar - p;
-			return sTyp.Substring(0, ilenChar - iPolohaChar);
+			int p = sTyp.IndexOf("NahledType");
+			return sTyp.Substring(0, p);
 		}
 
 		/// <summary>
@@ -117,9 +106,8 @@ namespace Telvovio.Ehpn.Interface {
 		{
 			try
 			{
-				StringReader readerstr = new StringReader(xml);
-				// Only the serializer is returned; the reader above is not used. An empty rootname
-				// falls back to the name derived from the type.
+				// Only the serializer is returned. An empty rootname falls back to the name derived
+				// from the type.
 				return GSerializerFactory.GetXmlSerializer(_typ, (rootname == "") ? _getRootXMLName(_typ) : rootname, defNS);
 			}
 			catch (Exception ex)
@@ -278,7 +266,7 @@ namespace Telvovio.Ehpn.Interface {
 				// Null and "" both give the caller's emptyString.
 				if (s == "")
 					return emptyString;
-				return new GString((string)s);
+				return new GString(s);
 
 			}
 			catch (Exception ex)
