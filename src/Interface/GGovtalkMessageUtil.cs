@@ -33,7 +33,7 @@ namespace Telvovio.Ehpn.Interface
         /// </summary>
         public GGovtalkMessageUtil(string senderEmail, string sIco, string sigFingerTip, string sClass, string sAppName, string sXmlBody, string MPSV_API_KEY, string uRL2SEND, string testCaseID)
         {
-                m_sCertFingertip = sigFingerTip;
+                m_sCertFingerprint = sigFingerTip;
                 m_senderEmail = senderEmail;
                 m_sIco = sIco;
                 m_sClass = sClass;
@@ -49,7 +49,7 @@ namespace Telvovio.Ehpn.Interface
 
 
 
-        string m_sCertFingertip;
+        string m_sCertFingerprint;
         string m_signCertB64;
 
         /// <summary>
@@ -256,9 +256,7 @@ namespace Telvovio.Ehpn.Interface
         }
         private StringContent dejReqContent(string govtalkEnvXml)
         {
-            StringContent strContent = null;
-
-            strContent = new StringContent(govtalkEnvXml);
+            StringContent strContent = new StringContent(govtalkEnvXml);
             // The default Content-Type is removed so that the Add below sets exactly the value
             // with the quoted charset.
             strContent.Headers.Remove("Content-Type"); //pro MPSV
@@ -290,7 +288,7 @@ namespace Telvovio.Ehpn.Interface
         {
             byte[] message = System.Text.Encoding.UTF8.GetBytes(m_sXmlBody);
 
-            byte[] signature = this.GetSignature(this.m_sCertFingertip, message, pcksdetached:false);
+            byte[] signature = this.GetSignature(this.m_sCertFingerprint, message, pcksdetached:false);
             this.m_signatureB64 = Convert.ToBase64String(signature);
         }
 
@@ -327,10 +325,7 @@ namespace Telvovio.Ehpn.Interface
                     break;
                 }
             }
-            if (result == null)
-                return null;
-            else
-                return result;
+            return result;
 
         }
         /// <summary>
@@ -339,9 +334,7 @@ namespace Telvovio.Ehpn.Interface
         /// </summary>
         static X509Certificate2 getCertFromAllStores(string fingerprint, bool musthaveprivatekey = true)
         {
-            X509Certificate2 result = null;
-
-            result = getCertFromStore(fingerprint, StoreLocation.CurrentUser, musthaveprivatekey);
+            X509Certificate2 result = getCertFromStore(fingerprint, StoreLocation.CurrentUser, musthaveprivatekey);
             if (result == null)
                 result = getCertFromStore(fingerprint, StoreLocation.LocalMachine, musthaveprivatekey);
 
@@ -395,20 +388,15 @@ namespace Telvovio.Ehpn.Interface
             this.signData();
             String sXmlGovTalk = SerializeGovtalkToXml(getGovTalkMessage());
 
-            using (HttpResponseMessage resposeMsg = SendPostRequestREST(m_URL2SEND, sXmlGovTalk))
+            using (HttpResponseMessage responseMsg = SendPostRequestREST(m_URL2SEND, sXmlGovTalk))
             {
-                var content = resposeMsg.Content.ReadAsStringAsync().GetAwaiter();
-
-                return content.GetResult();
+                return responseMsg.Content.ReadAsStringAsync().GetAwaiter().GetResult();
             }
         }
 
         HttpClient GetHttpClient(X509Certificate2 x509cert, string url2send)
         {
-            GHttpClientCredential creds = null;
-
-            List<GHttpClientCredential> credList = creds == null ? new List<GHttpClientCredential>() : new List<GHttpClientCredential>(new[] { creds });
-            return GServiceCatalog.Mediate<IGHttpClientFactory>().CreateHttpClient(url2send, credList, null);
+            return GServiceCatalog.Mediate<IGHttpClientFactory>().CreateHttpClient(url2send, new List<GHttpClientCredential>(), null);
         }
 
         /// <summary>
@@ -425,14 +413,9 @@ namespace Telvovio.Ehpn.Interface
             if (mMPSV_testCaseId != "")
                 httpClient.DefaultRequestHeaders.Add("testCaseId", mMPSV_testCaseId);
 
-            HttpResponseMessage response;
-            StringContent strContent = null;
+            StringContent strContent = new StringContent(govtalkEnvelope, Encoding.UTF8, "application/xml");
 
-            strContent = new StringContent(govtalkEnvelope, Encoding.UTF8, "application/xml");
-
-            var spost = httpClient.PostAsync(url2send, strContent).GetAwaiter();
-            response = spost.GetResult();
-            return response;
+            return httpClient.PostAsync(url2send, strContent).GetAwaiter().GetResult();
         }
         /// <summary>
         /// A null or empty argument makes this method build and sign its own envelope. Otherwise
