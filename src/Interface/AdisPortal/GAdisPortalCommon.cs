@@ -31,8 +31,7 @@ namespace Telvovio.Ehpn.Interface.AdisPortal
         {
             try
             {
-                Chyby chyby = Deserialize<Chyby>(xml);
-                return chyby;
+                return Deserialize<Chyby>(xml);
             }
             catch // Temporaronì pro starý prostøedek obèas chodí špatný ADIS format odpovìdi!
             {
@@ -70,10 +69,7 @@ namespace Telvovio.Ehpn.Interface.AdisPortal
             XmlSerializer ser = GSerializerFactory.GetXmlSerializer(typeof(T));
             using (StringReader reader = new StringReader(serializedResults))
             {
-#pragma warning disable 618
-                T results = (T)ser.Deserialize(reader);
-#pragma warning restore 618
-                return results;
+                return (T)ser.Deserialize(reader);
             }
         }
 
@@ -95,11 +91,7 @@ namespace Telvovio.Ehpn.Interface.AdisPortal
         /// </summary>
         private static HttpClient GetHttpClient(X509Certificate2 x509cert, string url2send)
         {
-            GHttpClientCredential proxyCreds = null;
-            // proxyCreds is always null here, so the factory always receives an empty credential
-            // array.
-            var pc = (proxyCreds == null) ? new GHttpClientCredential[0] : new GHttpClientCredential[] { proxyCreds };
-            return Telvovio.General.ApplicationServer.GServiceCatalog.Mediate<IGHttpClientFactory>().CreateHttpClient(url2send, pc);
+            return GServiceCatalog.Mediate<IGHttpClientFactory>().CreateHttpClient(url2send, new GHttpClientCredential[0]);
         }
 
 
@@ -108,12 +100,12 @@ namespace Telvovio.Ehpn.Interface.AdisPortal
         /// </summary>
         public static XmlDocument SendAdisP7SFile2Website2(string url2send, byte[] p7bdata)
         {
-            var handler = GetHttpClient(null, url2send);
+            var httpClient = GetHttpClient(null, url2send);
             var p7content = new ByteArrayContent(p7bdata);
             p7content.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue("application/pkcs7-signature");
             // The async call is blocked on synchronously, so a caller on a synchronization context
             // can deadlock.
-            var response = handler.PostAsync(url2send, p7content).GetAwaiter().GetResult();
+            var response = httpClient.PostAsync(url2send, p7content).GetAwaiter().GetResult();
             string xml = "";
             if (response.IsSuccessStatusCode)
             {
@@ -158,14 +150,13 @@ namespace Telvovio.Ehpn.Interface.AdisPortal
                 myReq.Method = "POST";
                 myReq.ContentType = "application/pkcs7-signature";
                 myReq.Credentials = System.Net.CredentialCache.DefaultNetworkCredentials;
-                byte[] pkcs7Bytes = (p7bdata);
                 // ContentLength must be set before the request stream is opened, and it must equal
                 // the number of bytes written.
-                myReq.ContentLength = pkcs7Bytes.Length; // doloèuje asynchroní posílání
+                myReq.ContentLength = p7bdata.Length; // doloèuje asynchroní posílání
 
                 using (Stream sendStream = myReq.GetRequestStream())
                 {
-                    sendStream.Write(pkcs7Bytes, 0, pkcs7Bytes.Length);
+                    sendStream.Write(p7bdata, 0, p7bdata.Length);
                     sendStream.Flush();
                     sendStream.Close();
                 }
@@ -208,22 +199,22 @@ namespace Telvovio.Ehpn.Interface.AdisPortal
         {
             try
             {
-                HttpClient handler = GetHttpClient(null, url2send);
-                handler.DefaultRequestHeaders.Add("ContentType", "application/x-www-form-urlencoded");
+                HttpClient httpClient = GetHttpClient(null, url2send);
+                httpClient.DefaultRequestHeaders.Add("ContentType", "application/x-www-form-urlencoded");
                 string xml = "";
                 // The POST has an empty body; the request is defined only by the URL.
-                var res = new ByteArrayContent(new byte[0]);
-                HttpResponseMessage result = handler.PostAsync(url2send, res).Result;
+                var content = new ByteArrayContent(new byte[0]);
+                HttpResponseMessage response = httpClient.PostAsync(url2send, content).Result;
                 // This check requires an exact match, so a signed reply with media-type parameters
                 // or other casing is read as plain text and will fail to parse as XML.
-                if (result.Content.Headers.ContentType.MediaType == "application/pkcs7-signature")
+                if (response.Content.Headers.ContentType.MediaType == "application/pkcs7-signature")
                 {
-                    var ps = result.Content.ReadAsByteArrayAsync().Result;
+                    var ps = response.Content.ReadAsByteArrayAsync().Result;
                     var decode = GEhpnStatic.decodeP7S(ps);
                     xml = System.Text.Encoding.UTF8.GetString(decode);
                 }
                 else
-                    xml = result.Content.ReadAsStringAsync().Result;
+                    xml = response.Content.ReadAsStringAsync().Result;
                 XmlDocument doc = new XmlDocument();
                 doc.LoadXml(xml);
                 return doc;
@@ -241,7 +232,7 @@ namespace Telvovio.Ehpn.Interface.AdisPortal
             WebRequest myReq;
             try
             {
-                myReq = Telvovio.General.ApplicationServer.GServiceCatalog
+                myReq = GServiceCatalog
                                 .Mediate<IGHttpClientFactory>()
                                 .CreateWebRequest(url2send);
             }
