@@ -538,7 +538,7 @@ namespace Telvovio.Ehpn.Interface
             VznikDpnOznamV2Type vodpn = null;
             VznikDpnInfoV2Type vzdpn = null;
             TrvaniDpnInfoV2Type trdpn = null;
-            UkonceniDpnInfoV2Type unkdpn = null;
+            UkonceniDpnInfoV2Type ukdpn = null;
             ZmenaDpnInfoV2Type zmdpn = null;
             StornoDpnInfoV2Type stdpn = null;
 
@@ -551,7 +551,7 @@ namespace Telvovio.Ehpn.Interface
                     try { trdpn = (TrvaniDpnInfoV2Type)oDeserializeEnvelopeFile(xmlobsah, "TrvaniDpnInfo", typeof(TrvaniDpnInfoV2Type)); }
                     catch
                     {
-                        try { unkdpn = (UkonceniDpnInfoV2Type)oDeserializeEnvelopeFile(xmlobsah, "UkonceniDpnInfo", typeof(UkonceniDpnInfoV2Type)); }
+                        try { ukdpn = (UkonceniDpnInfoV2Type)oDeserializeEnvelopeFile(xmlobsah, "UkonceniDpnInfo", typeof(UkonceniDpnInfoV2Type)); }
                         catch
                         {
                             try { zmdpn = (ZmenaDpnInfoV2Type)oDeserializeEnvelopeFile(xmlobsah, "ZmenaDpnInfo", typeof(ZmenaDpnInfoV2Type)); }
@@ -584,10 +584,10 @@ namespace Telvovio.Ehpn.Interface
                 typseg = GRpnctsnEnum.TrvaniDpnInfo;
                 return trdpn;
             }
-            if (unkdpn != null)
+            if (ukdpn != null)
             {
                 typseg = GRpnctsnEnum.UkonceniDpnInfo;
-                return unkdpn;
+                return ukdpn;
             }
             if (zmdpn != null)
             {
@@ -634,8 +634,7 @@ namespace Telvovio.Ehpn.Interface
         {
             StringReader sr = new StringReader(xml);
             XmlSerializer xmlspecific = GSerializerFactory.GetXmlSerializer(intype, rootatr, _ns);
-            Object retobj = xmlspecific.Deserialize(sr);
-            return retobj;
+            return xmlspecific.Deserialize(sr);
         }
 
         /// <summary>

@@ -224,7 +224,7 @@ namespace Telvovio.Ehpn.Interface
 			StringReader oreader =
 				new StringReader(xml);
 
-			//2. vytvoříme xml serializer
+			//vytvoříme xml serializer
 			XmlSerializer ser = GSerializerFactory.GetXmlSerializer(intype, rootatr, _ns);
 
 			//vrátíme odpověď nazpět
@@ -296,7 +296,7 @@ namespace Telvovio.Ehpn.Interface
                         Indent = true
                     }))
 				{
-					//4. serializeje
+					//serializeje
 					ser.Serialize(writer, env, nss);
 				}
 
@@ -344,7 +344,7 @@ namespace Telvovio.Ehpn.Interface
                         Indent = true
                     }))
                 {
-                    //4. serializeje
+                    //serializeje
                     ser.Serialize(writer, env, nss);
                 }
 
