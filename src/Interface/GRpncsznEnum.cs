@@ -7,7 +7,7 @@ namespace Telvovio.Ehpn.Interface
 	/// Stav zpracování DŽNP
 	/// </summary>
 	[GTable("rpncszn", DbRefresh = false, DbFromVersion = "382.5.12")]
-	public class GRpncsznEnum : GEnum<Telvovio.Ehpn.Interface.GRpncsznEnum, GInt16, Telvovio.Ehpn.Interface.GRpncsznEnum.Enum>
+	public class GRpncsznEnum : GEnum<GRpncsznEnum, GInt16, GRpncsznEnum.Enum>
 	{
 		/// <summary>
 		/// Set only by the constructor taking the row object, so values created from a bare number

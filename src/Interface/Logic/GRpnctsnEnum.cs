@@ -1,5 +1,4 @@
 using Telvovio.General;
-using Telvovio.Ehpn.Interface.Logic;
 
 namespace Telvovio.Ehpn.Interface.Logic
 {
@@ -15,7 +14,7 @@ namespace Telvovio.Ehpn.Interface.Logic
         public GRpnctsnDto Meta;
 
         /// <summary>
-        /// Enum numbers must match the typ_segmentu of the static value of the same name, since
+        /// Each static value below takes its typ_segmentu from the member of the same name, since
         /// conversion from Enum goes through the short value and FindByValue.
         /// </summary>
         public enum Enum : short
@@ -55,25 +54,25 @@ namespace Telvovio.Ehpn.Interface.Logic
         /// Each static value is built from a DTO through the implicit conversion, so its Meta is
         /// set and ToString returns typ_segmentu_txt.
         /// </summary>
-        public static readonly GRpnctsnEnum Neurceno = new GRpnctsnDto { typ_segmentu = 0, typ_segmentu_txt = "Neurčeno" };
-        public static readonly GRpnctsnEnum PodaniRdpn1 = new GRpnctsnDto { typ_segmentu = 1, typ_segmentu_txt = "B2B PodaniRdpn1" };
-        public static readonly GRpnctsnEnum PodaniRdpn3 = new GRpnctsnDto { typ_segmentu = 2, typ_segmentu_txt = "B2B PodaniRdpn3" };
-        public static readonly GRpnctsnEnum PodaniPtdpn = new GRpnctsnDto { typ_segmentu = 3, typ_segmentu_txt = "B2B PodaniPtdpn" };
-        public static readonly GRpnctsnEnum PodaniHol = new GRpnctsnDto { typ_segmentu = 4, typ_segmentu_txt = "B2B PodaniHol" };
-        public static readonly GRpnctsnEnum PodaniZolusu = new GRpnctsnDto { typ_segmentu = 5, typ_segmentu_txt = "B2B PodaniZolusu" };
-        public static readonly GRpnctsnEnum PodaniZolusou = new GRpnctsnDto { typ_segmentu = 6, typ_segmentu_txt = "B2B PodaniZolusou" };
-        public static readonly GRpnctsnEnum PodaniZuspvy = new GRpnctsnDto { typ_segmentu = 7, typ_segmentu_txt = "B2B PodaniZuspvy" };
-        public static readonly GRpnctsnEnum PodaniZpnpus = new GRpnctsnDto { typ_segmentu = 8, typ_segmentu_txt = "B2B PodaniZpnpus" };
+        public static readonly GRpnctsnEnum Neurceno = new GRpnctsnDto { typ_segmentu = (short)Enum.Neurceno, typ_segmentu_txt = "Neurčeno" };
+        public static readonly GRpnctsnEnum PodaniRdpn1 = new GRpnctsnDto { typ_segmentu = (short)Enum.PodaniRdpn1, typ_segmentu_txt = "B2B PodaniRdpn1" };
+        public static readonly GRpnctsnEnum PodaniRdpn3 = new GRpnctsnDto { typ_segmentu = (short)Enum.PodaniRdpn3, typ_segmentu_txt = "B2B PodaniRdpn3" };
+        public static readonly GRpnctsnEnum PodaniPtdpn = new GRpnctsnDto { typ_segmentu = (short)Enum.PodaniPtdpn, typ_segmentu_txt = "B2B PodaniPtdpn" };
+        public static readonly GRpnctsnEnum PodaniHol = new GRpnctsnDto { typ_segmentu = (short)Enum.PodaniHol, typ_segmentu_txt = "B2B PodaniHol" };
+        public static readonly GRpnctsnEnum PodaniZolusu = new GRpnctsnDto { typ_segmentu = (short)Enum.PodaniZolusu, typ_segmentu_txt = "B2B PodaniZolusu" };
+        public static readonly GRpnctsnEnum PodaniZolusou = new GRpnctsnDto { typ_segmentu = (short)Enum.PodaniZolusou, typ_segmentu_txt = "B2B PodaniZolusou" };
+        public static readonly GRpnctsnEnum PodaniZuspvy = new GRpnctsnDto { typ_segmentu = (short)Enum.PodaniZuspvy, typ_segmentu_txt = "B2B PodaniZuspvy" };
+        public static readonly GRpnctsnEnum PodaniZpnpus = new GRpnctsnDto { typ_segmentu = (short)Enum.PodaniZpnpus, typ_segmentu_txt = "B2B PodaniZpnpus" };
 
-        public static readonly GRpnctsnEnum CSSZ_NEM_PRI = new GRpnctsnDto { typ_segmentu = 50, typ_segmentu_txt = "CSSZ_NEM_PRI" };
-        public static readonly GRpnctsnEnum CSSZ_HZUPN = new GRpnctsnDto { typ_segmentu = 51, typ_segmentu_txt = "CSSZ_HZUPN" };
+        public static readonly GRpnctsnEnum CSSZ_NEM_PRI = new GRpnctsnDto { typ_segmentu = (short)Enum.CSSZ_NEM_PRI, typ_segmentu_txt = "CSSZ_NEM_PRI" };
+        public static readonly GRpnctsnEnum CSSZ_HZUPN = new GRpnctsnDto { typ_segmentu = (short)Enum.CSSZ_HZUPN, typ_segmentu_txt = "CSSZ_HZUPN" };
 
-        public static readonly GRpnctsnEnum VznikDPNOznam = new GRpnctsnDto { typ_segmentu = 100, typ_segmentu_txt = "ČSSZ VznikDPNOznam" };
-        public static readonly GRpnctsnEnum VznikDpnInfo = new GRpnctsnDto { typ_segmentu = 101, typ_segmentu_txt = "ČSSZ VznikDpnInfo" };
-        public static readonly GRpnctsnEnum TrvaniDpnInfo = new GRpnctsnDto { typ_segmentu = 102, typ_segmentu_txt = "ČSSZ TrvaniDpnInfo" };
-        public static readonly GRpnctsnEnum UkonceniDpnInfo = new GRpnctsnDto { typ_segmentu = 103, typ_segmentu_txt = "ČSSZ UkonceniDpnInfo" };
-        public static readonly GRpnctsnEnum ZmenaDpnInfo = new GRpnctsnDto { typ_segmentu = 104, typ_segmentu_txt = "ČSSZ ZmenaDpnInfo" };
-        public static readonly GRpnctsnEnum StornoDpnInfo = new GRpnctsnDto { typ_segmentu = 105, typ_segmentu_txt = "ČSSZ StornoDpnInfo" };
+        public static readonly GRpnctsnEnum VznikDPNOznam = new GRpnctsnDto { typ_segmentu = (short)Enum.VznikDPNOznam, typ_segmentu_txt = "ČSSZ VznikDPNOznam" };
+        public static readonly GRpnctsnEnum VznikDpnInfo = new GRpnctsnDto { typ_segmentu = (short)Enum.VznikDpnInfo, typ_segmentu_txt = "ČSSZ VznikDpnInfo" };
+        public static readonly GRpnctsnEnum TrvaniDpnInfo = new GRpnctsnDto { typ_segmentu = (short)Enum.TrvaniDpnInfo, typ_segmentu_txt = "ČSSZ TrvaniDpnInfo" };
+        public static readonly GRpnctsnEnum UkonceniDpnInfo = new GRpnctsnDto { typ_segmentu = (short)Enum.UkonceniDpnInfo, typ_segmentu_txt = "ČSSZ UkonceniDpnInfo" };
+        public static readonly GRpnctsnEnum ZmenaDpnInfo = new GRpnctsnDto { typ_segmentu = (short)Enum.ZmenaDpnInfo, typ_segmentu_txt = "ČSSZ ZmenaDpnInfo" };
+        public static readonly GRpnctsnEnum StornoDpnInfo = new GRpnctsnDto { typ_segmentu = (short)Enum.StornoDpnInfo, typ_segmentu_txt = "ČSSZ StornoDpnInfo" };
 
         /// <summary>
         /// RucniUprava (10) has no member in Enum, so it can be reached only through this field or
@@ -81,17 +80,17 @@ namespace Telvovio.Ehpn.Interface.Logic
         /// </summary>
         public static readonly GRpnctsnEnum RucniUprava = new GRpnctsnDto { typ_segmentu = 10, typ_segmentu_txt = "B2B Ruční úprava" };
 
-        public static readonly GRpnctsnEnum DZDPN_Pozadavek = new GRpnctsnDto { typ_segmentu = 200, typ_segmentu_txt = "DZNP požadavek" };
-        public static readonly GRpnctsnEnum DZDPN_PodaniPdp = new GRpnctsnDto { typ_segmentu = 201, typ_segmentu_txt = "DZNP PodaniPdp" };
-        public static readonly GRpnctsnEnum DZDPN_PodaniPhdzd = new GRpnctsnDto { typ_segmentu = 202, typ_segmentu_txt = "DZNP PodaniPhdzd" };
-        public static readonly GRpnctsnEnum DZDPN_PodaniRpop1 = new GRpnctsnDto { typ_segmentu = 203, typ_segmentu_txt = "DZNP PodaniRpop1" };
-        public static readonly GRpnctsnEnum DZDPN_PodaniRpop2 = new GRpnctsnDto { typ_segmentu = 204, typ_segmentu_txt = "DZNP PodaniRpop2" };
-        public static readonly GRpnctsnEnum DZDPN_PodaniRpdp1 = new GRpnctsnDto { typ_segmentu = 205, typ_segmentu_txt = "DZNP PodaniRpdp1" };
-        public static readonly GRpnctsnEnum DZDPN_PodaniRpdp2 = new GRpnctsnDto { typ_segmentu = 206, typ_segmentu_txt = "DZNP PodaniRpdp2" };
-        public static readonly GRpnctsnEnum DZDPN_PodaniHolNp = new GRpnctsnDto { typ_segmentu = 207, typ_segmentu_txt = "DZNP PodaniHolNp" };
-        public static readonly GRpnctsnEnum DZDPN_PodaniPtNp = new GRpnctsnDto { typ_segmentu = 208, typ_segmentu_txt = "DZNP PodaniPtNp" };
-        public static readonly GRpnctsnEnum DZDPN_PripadRpop = new GRpnctsnDto { typ_segmentu = 209, typ_segmentu_txt = "DZNP PripadRpop" };
-        public static readonly GRpnctsnEnum DZDPN_PripadRpdp = new GRpnctsnDto { typ_segmentu = 210, typ_segmentu_txt = "DZNP PripadRpdp" };
+        public static readonly GRpnctsnEnum DZDPN_Pozadavek = new GRpnctsnDto { typ_segmentu = (short)Enum.DZDPN_Pozadavek, typ_segmentu_txt = "DZNP požadavek" };
+        public static readonly GRpnctsnEnum DZDPN_PodaniPdp = new GRpnctsnDto { typ_segmentu = (short)Enum.DZDPN_PodaniPdp, typ_segmentu_txt = "DZNP PodaniPdp" };
+        public static readonly GRpnctsnEnum DZDPN_PodaniPhdzd = new GRpnctsnDto { typ_segmentu = (short)Enum.DZDPN_PodaniPhdzd, typ_segmentu_txt = "DZNP PodaniPhdzd" };
+        public static readonly GRpnctsnEnum DZDPN_PodaniRpop1 = new GRpnctsnDto { typ_segmentu = (short)Enum.DZDPN_PodaniRpop1, typ_segmentu_txt = "DZNP PodaniRpop1" };
+        public static readonly GRpnctsnEnum DZDPN_PodaniRpop2 = new GRpnctsnDto { typ_segmentu = (short)Enum.DZDPN_PodaniRpop2, typ_segmentu_txt = "DZNP PodaniRpop2" };
+        public static readonly GRpnctsnEnum DZDPN_PodaniRpdp1 = new GRpnctsnDto { typ_segmentu = (short)Enum.DZDPN_PodaniRpdp1, typ_segmentu_txt = "DZNP PodaniRpdp1" };
+        public static readonly GRpnctsnEnum DZDPN_PodaniRpdp2 = new GRpnctsnDto { typ_segmentu = (short)Enum.DZDPN_PodaniRpdp2, typ_segmentu_txt = "DZNP PodaniRpdp2" };
+        public static readonly GRpnctsnEnum DZDPN_PodaniHolNp = new GRpnctsnDto { typ_segmentu = (short)Enum.DZDPN_PodaniHolNp, typ_segmentu_txt = "DZNP PodaniHolNp" };
+        public static readonly GRpnctsnEnum DZDPN_PodaniPtNp = new GRpnctsnDto { typ_segmentu = (short)Enum.DZDPN_PodaniPtNp, typ_segmentu_txt = "DZNP PodaniPtNp" };
+        public static readonly GRpnctsnEnum DZDPN_PripadRpop = new GRpnctsnDto { typ_segmentu = (short)Enum.DZDPN_PripadRpop, typ_segmentu_txt = "DZNP PripadRpop" };
+        public static readonly GRpnctsnEnum DZDPN_PripadRpdp = new GRpnctsnDto { typ_segmentu = (short)Enum.DZDPN_PripadRpdp, typ_segmentu_txt = "DZNP PripadRpdp" };
         #endregion Hodnoty
         #endregion Metadata
 
